@@ -23,7 +23,7 @@ namespace VideoPreview.Example
         /// <summary>
         /// The assemblies that hold the module's views, each with its FastObjectFactory.
         /// </summary>
-        public static readonly string[] ViewAssemblies = { "VideoPreview.Web", "App_Web_u2uhdabn", "App_Web_iwemr3p3", "App_Web_wmnovlgn" };
+        private static readonly string[] ViewAssemblies = { "VideoPreview.Web", "App_Web_u2uhdabn", "App_Web_iwemr3p3", "App_Web_wmnovlgn" };
 
         private const string CreatePrefix = "Create_ASP__Page_Modules_VideoPreview_Web_Views_Shared_";
 
