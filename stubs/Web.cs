@@ -25,10 +25,7 @@ namespace System.Web.Hosting
     {
         public BuildProviderAppliesToAttribute(ApplyToBuildProvider appliesTo)
         {
-            AppliesTo = appliesTo;
         }
-
-        public ApplyToBuildProvider AppliesTo { get; private set; }
     }
 
     public enum ApplyToBuildProvider
