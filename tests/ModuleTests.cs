@@ -50,8 +50,8 @@ namespace VideoPreview.Tests
             Assert.Contains(string.Format("<iframe class=\"fit-to-container\" id=\"preview_video_p1clip_mp4\" src=\"{0}\" "
                 + "style=\"width: 100%; border: 2px solid #EEEADD !important; height: 700px;\"></iframe>", src), html);
             Assert.Contains("function ClosePreview_p1() {", html);
-            Assert.Contains("$(preview_video_p1clip_mp4).empty();", html);
-            Assert.Contains("$(preview_video_p1clip_mp4).attr('src', '');", html);
+            Assert.Contains("$('#preview_video_p1clip_mp4').empty();", html);
+            Assert.Contains("$('#preview_video_p1clip_mp4').attr('src', '');", html);
         }
 
         [Theory]

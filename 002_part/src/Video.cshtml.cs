@@ -277,7 +277,7 @@ WriteLiteral("\");\r\n    function ");
 #line default
 #line hidden
 
-WriteLiteral("() {\r\n        $(");
+WriteLiteral("() {\r\n        $(\'#");
 
 
 #line 30 "..\..\Modules\VideoPreview.Web\Views\Shared\VideoFileFrame.cshtml"
@@ -286,7 +286,7 @@ WriteLiteral("() {\r\n        $(");
 #line default
 #line hidden
 
-WriteLiteral(").empty();\r\n        $(");
+WriteLiteral("\').empty();\r\n        $(\'#");
 
 
 #line 31 "..\..\Modules\VideoPreview.Web\Views\Shared\VideoFileFrame.cshtml"
@@ -295,7 +295,7 @@ WriteLiteral(").empty();\r\n        $(");
 #line default
 #line hidden
 
-WriteLiteral(").attr(\'src\', \'\');\r\n    }\r\n</script>\r\n\r\n");
+WriteLiteral("\').attr(\'src\', \'\');\r\n    }\r\n</script>\r\n\r\n");
 
     }
 }

@@ -82,7 +82,7 @@ WriteLiteral("\");\r\n        function ");
             
             #line default
             #line hidden
-WriteLiteral("() {\r\n            $(");
+WriteLiteral("() {\r\n            $(\'#");
 
             
             #line 24 "~/Modules/VideoPreview.Web/Views/Shared/VideoFileFrame.cshtml"
@@ -91,7 +91,7 @@ WriteLiteral("() {\r\n            $(");
             
             #line default
             #line hidden
-WriteLiteral(").empty();\r\n            $(");
+WriteLiteral("\').empty();\r\n            $(\'#");
 
             
             #line 25 "~/Modules/VideoPreview.Web/Views/Shared/VideoFileFrame.cshtml"
@@ -100,7 +100,7 @@ WriteLiteral(").empty();\r\n            $(");
             
             #line default
             #line hidden
-WriteLiteral(").attr(\'src\', \'\');\r\n        }\r\n</script>\r\n");
+WriteLiteral("\').attr(\'src\', \'\');\r\n        }\r\n</script>\r\n");
 
         }
     }

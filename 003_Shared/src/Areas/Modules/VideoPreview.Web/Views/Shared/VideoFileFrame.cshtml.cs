@@ -158,7 +158,7 @@ Write(Environment.NewLine);
             
             #line default
             #line hidden
-            WriteLiteral("() {\r\n        $(");
+            WriteLiteral("() {\r\n        $(\'#");
 
 
             
@@ -168,7 +168,7 @@ Write(Environment.NewLine);
             
             #line default
             #line hidden
-            WriteLiteral(").empty();\r\n        $(");
+            WriteLiteral("\').empty();\r\n        $(\'#");
 
 
             
@@ -178,7 +178,7 @@ Write(Environment.NewLine);
             
             #line default
             #line hidden
-            WriteLiteral(").attr(\'src\', \'\');\r\n    }\r\n</script>\r\n\r\n");
+            WriteLiteral("\').attr(\'src\', \'\');\r\n    }\r\n</script>\r\n\r\n");
 
 
         }
