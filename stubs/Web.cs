@@ -16,24 +16,6 @@ namespace ASP
     }
 }
 
-namespace System.Web.Hosting
-{
-    /// <summary>
-    /// The build provider mark that precompiled views carry; System.Web has none under this name.
-    /// </summary>
-    public class BuildProviderAppliesToAttribute : Attribute
-    {
-        public BuildProviderAppliesToAttribute(ApplyToBuildProvider appliesTo)
-        {
-        }
-    }
-
-    public enum ApplyToBuildProvider
-    {
-        File
-    }
-}
-
 namespace EleWise.ELMA.Web.Mvc.Html
 {
     public static class UIExtensions

@@ -359,7 +359,7 @@ namespace __ASP {
     
     [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]
-    [System.Web.Hosting.BuildProviderAppliesToAttribute(System.Web.Hosting.ApplyToBuildProvider.File)]
+    [System.Web.Compilation.BuildProviderAppliesToAttribute(System.Web.Compilation.BuildProviderAppliesTo.Web)]
     internal class FastObjectFactory_app_web_w5d4f2bm {
         
         private FastObjectFactory_app_web_w5d4f2bm() {
