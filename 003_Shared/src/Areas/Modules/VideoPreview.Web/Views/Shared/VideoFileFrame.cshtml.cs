@@ -45,7 +45,6 @@ namespace ASP
     
     #line default
     #line hidden
-    using EleWise.ELMA;
     
     
     [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
