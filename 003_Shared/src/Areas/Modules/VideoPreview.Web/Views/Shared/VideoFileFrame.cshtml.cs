@@ -79,7 +79,7 @@ Write(Environment.NewLine);
  
 
     string url = Url.Action("Preview", "Home", new { area = "VideoPreview.Web", id = Model.File.Id });
-    var printPrefix = ViewData["UniqueGlobalPrefix"] ?? string.Empty;
+    var prefix = ViewData["UniqueGlobalPrefix"] ?? string.Empty;
     
     
     var fileId = Model.File.Id;
@@ -90,9 +90,9 @@ Write(Environment.NewLine);
 
     var preparedFileId = UIExtensions.PrepareId(fileId);
 
-    string widgetId = string.Format("preview_video_{0}{1}", printPrefix, preparedFileId);
-    string frameId = string.Format("Video_{0}", Model.File.Uid);
-    var printDelVideoFrame = string.Format("ClosePreview_{0}", printPrefix);
+    string frameId = string.Format("preview_video_{0}{1}", prefix, preparedFileId);
+    string videoId = string.Format("Video_{0}", Model.File.Uid);
+    var closeCallback = string.Format("ClosePreview_{0}", prefix);
 
             
             #line default
@@ -108,7 +108,7 @@ Write(Environment.NewLine);
             #line 23 "..\..\Areas\Modules\VideoPreview.Web\Views\Shared\VideoFileFrame.cshtml"
 Write(Html
 .FramePanel()
-.Id(widgetId)
+.Id(frameId)
 .Style(styles =>
 {
     styles.width = "100%";
@@ -142,7 +142,7 @@ Write(Environment.NewLine);
 
             
             #line 44 "..\..\Areas\Modules\VideoPreview.Web\Views\Shared\VideoFileFrame.cshtml"
-                                   Write(frameId);
+                                   Write(videoId);
 
             
             #line default
@@ -152,7 +152,7 @@ Write(Environment.NewLine);
 
             
             #line 45 "..\..\Areas\Modules\VideoPreview.Web\Views\Shared\VideoFileFrame.cshtml"
-        Write(printDelVideoFrame);
+        Write(closeCallback);
 
             
             #line default
@@ -162,7 +162,7 @@ Write(Environment.NewLine);
 
             
             #line 46 "..\..\Areas\Modules\VideoPreview.Web\Views\Shared\VideoFileFrame.cshtml"
-      Write(widgetId);
+      Write(frameId);
 
             
             #line default
@@ -172,7 +172,7 @@ Write(Environment.NewLine);
 
             
             #line 47 "..\..\Areas\Modules\VideoPreview.Web\Views\Shared\VideoFileFrame.cshtml"
-      Write(widgetId);
+      Write(frameId);
 
             
             #line default
@@ -270,11 +270,11 @@ Write(Environment.NewLine);
     }
 
     var preparedFileId = UIExtensions.PrepareId(fileId);
-    object printPrefix = ViewData["UniqueGlobalPrefix"] ?? string.Empty;
+    object prefix = ViewData["UniqueGlobalPrefix"] ?? string.Empty;
 
-    string frameId = string.Format("Video_{0}", Model.File.Uid);
-    string widgetId = string.Format("previewImgToolbar_{0}{1}",printPrefix, preparedFileId);
-    var printDelVideoFrame = string.Format("ClosePreview_{0}", printPrefix);
+    string videoId = string.Format("Video_{0}", Model.File.Uid);
+    string toolbarId = string.Format("previewImgToolbar_{0}{1}",prefix, preparedFileId);
+    var closeCallback = string.Format("ClosePreview_{0}", prefix);
 
             
             #line default
@@ -284,7 +284,7 @@ Write(Environment.NewLine);
 
             
             #line 17 "..\..\Areas\Modules\VideoPreview.Web\Views\Shared\Video.cshtml"
-     Write(widgetId);
+     Write(toolbarId);
 
             
             #line default
@@ -294,7 +294,7 @@ Write(Environment.NewLine);
 
             
             #line 18 "..\..\Areas\Modules\VideoPreview.Web\Views\Shared\Video.cshtml"
-         Write(frameId);
+         Write(videoId);
 
             
             #line default
@@ -326,7 +326,7 @@ Write(Environment.NewLine);
 
             
             #line 28 "..\..\Areas\Modules\VideoPreview.Web\Views\Shared\Video.cshtml"
-                                   Write(frameId);
+                                   Write(videoId);
 
             
             #line default
@@ -336,7 +336,7 @@ Write(Environment.NewLine);
 
             
             #line 29 "..\..\Areas\Modules\VideoPreview.Web\Views\Shared\Video.cshtml"
-        Write(printDelVideoFrame);
+        Write(closeCallback);
 
             
             #line default
