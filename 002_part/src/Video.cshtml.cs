@@ -305,15 +305,11 @@ namespace __ASP {
     internal class FastObjectFactory_app_web_iwemr3p3 {
         private FastObjectFactory_app_web_iwemr3p3() {}
         private static object Create_ASP__Page_Modules_VideoPreview_Web_Views_Shared_Video_cshtml() {
-            ASP._Page_Modules_VideoPreview_Web_Views_Shared_Video_cshtml result = new ASP._Page_Modules_VideoPreview_Web_Views_Shared_Video_cshtml();
-
-            return result;
+            return new ASP._Page_Modules_VideoPreview_Web_Views_Shared_Video_cshtml();
         }
 
         private static object Create_ASP__Page_Modules_VideoPreview_Web_Views_Shared_VideoFileFrame_cshtml() {
-            ASP._Page_Modules_VideoPreview_Web_Views_Shared_VideoFileFrame_cshtml result = new ASP._Page_Modules_VideoPreview_Web_Views_Shared_VideoFileFrame_cshtml();
-
-            return result;
+            return new ASP._Page_Modules_VideoPreview_Web_Views_Shared_VideoFileFrame_cshtml();
         }
     }
 }
